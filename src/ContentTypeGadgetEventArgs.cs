@@ -1,0 +1,10 @@
+namespace Telbeno.Lmo.Common
+{
+   /// <summary>
+   /// Carries the chosen content type.
+   /// </summary>
+   public class ContentTypeGadgetEventArgs: GadgetEventArgs
+    {
+       public string ContentTypeId { get; set; }
+    }
+}
