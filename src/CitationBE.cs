@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using BRALATRA.LMO.Shared.Contracts.Data;
+using LN.LMO.Shared.Contracts.Data;
 
 namespace Telbeno.Lmo.Common
 {

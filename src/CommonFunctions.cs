@@ -696,6 +696,8 @@ namespace Telbeno.Lmo.Common
 
 {100, "C"},
 
+{90, "XC"},
+
 {50, "L"},
 
 {40, "XL"},

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BRALATRA.LMO.Shared.Contracts.Data;
+using LN.LMO.Shared.Contracts.Data;
 using System.ServiceModel;
 using System.Windows;
 

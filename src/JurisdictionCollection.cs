@@ -53,7 +53,7 @@ namespace Telbeno.Lmo.Common
         private static JurisdictionCollection LoadFromXml()
         {
             JurisdictionCollection jurisdictions = new JurisdictionCollection();
-            XElement doc = TelbenoVcmConfiguration.Current.LoadConfigFile();
+            XElement doc = TelbenoVcmConfiguration.Current.LoadConfigFile().Root;
             // Reads the "jurisdictions" element, unlike the "jurisdiction" element
             // JurisdictionDataCollection reads.
             XElement jurisdictionElements = doc.Element("jurisdictions");

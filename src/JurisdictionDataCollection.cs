@@ -56,7 +56,7 @@ namespace Telbeno.Lmo.Common
         private static JurisdictionDataCollection LoadFromXml()
         {
             JurisdictionDataCollection jurisdictions = new JurisdictionDataCollection();
-            XElement doc = TelbenoVcmConfiguration.Current.LoadConfigFile();
+            XElement doc = TelbenoVcmConfiguration.Current.LoadConfigFile().Root;
             // Expects a "jurisdiction" child under the root; if it is absent, the next step throws
             // NullReferenceException.
             XElement jurisdictionElements = doc.Element("jurisdiction");

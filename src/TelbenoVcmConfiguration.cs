@@ -210,6 +210,7 @@ namespace Telbeno.Lmo.Common
             {
                 XDocument datastoreDoc = LoadConfigFile();
                 this.m_DataStore = datastoreDoc.Root.XPathSelectElement("DataStore");
+                this.m_Branding = datastoreDoc.Root.XPathSelectElement("Branding");
                 // The loaded flag is set only after the DataStore element is selected; a failed
                 // load leaves the previous state as it was.
                 this.m_ConfigLoaded = true;
@@ -359,6 +360,7 @@ namespace Telbeno.Lmo.Common
                 else
                 {
                     m_DataStore = m_Configuration.XPathSelectElement("DataStore");
+                    m_Branding = m_Configuration.XPathSelectElement("Branding");
 
                     if (m_DataStore == null)
                     {
