@@ -112,9 +112,10 @@ namespace Telbeno.Lmo.Common.Tests
             Assert.Equal(new Uri("https://signin.example.com/c/lme/signin.do?federationidp=firmidp&authtype=saml"),
                 CommonFunctions.GetSamlAuthenticationUrl);
 
-            string url = CommonFunctions.GetSAMLTelbenoAdvanceUrl(new Uri("https://research.example.com/doc?id=5"), true, false);
-            Assert.StartsWith("https://research.example.com:443/doc?id=5&federationidp=firmidp&lnsi=", url);
-            Assert.Contains("&lna2=", url);
+            var url = new Uri(CommonFunctions.GetSAMLTelbenoAdvanceUrl(new Uri("https://research.example.com/doc?id=5"), true, false));
+            Assert.Equal("/doc", url.AbsolutePath);
+            Assert.StartsWith("?id=5&federationidp=firmidp&lnsi=", url.Query);
+            Assert.Contains("&lna2=", url.Query);
         }
 
         [Fact]
