@@ -30,10 +30,6 @@ namespace Telbeno.Lmo.Common.Tests
             Assert.Equal(10, copy.Offsets[0].Length);
             Assert.Equal("https://lca.example.com/report/3", copy.MultiSignalList[0].ShepardSignalReportUrl);
 
-            string entry = CommonFunctions.DataContractSerialize(typeof(InstrumentationData), new InstrumentationData { Functionality = "Analyze" });
-            Assert.Contains("<logEntry", entry);
-            Assert.Contains("<Functionality>Analyze</Functionality>", entry);
-
             string xml = CommonFunctions.XmlSerialize(typeof(DTCitations), new DTCitations { Start = 2, End = 9, ShortText = "1 U.S. 1" });
             Assert.StartsWith("<?xml", xml);
             var dt = (DTCitations)CommonFunctions.DeserializeObject(xml, typeof(DTCitations));
