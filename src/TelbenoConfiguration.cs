@@ -418,9 +418,7 @@ namespace Telbeno.Lmo.Common
             {
                 var setValue = string.Empty;
 
-                // The override store is read only once the VCM config has loaded, even though its
-                // data comes from a separate file.
-                if (string.IsNullOrEmpty(name) || TelbenoVcmConfiguration.Current.ConfigLoaded == false)
+                if (string.IsNullOrEmpty(name))
                 {
                     return setValue;
                 }

@@ -25,7 +25,7 @@ namespace Telbeno.Lmo.Common.Tests
             Assert.Equal("1000516", config.FeatureId);
             Assert.True(Directory.Exists(Path.Combine(_fixture.UserFolder, "Logs")));
             Assert.True(config.IsLmoHubConfigFilePresent);
-            Assert.Equal("https://service.example.com/", config.BaseUrl);
+            Assert.Equal("https://hub.example.com/", config.BaseUrl);
             Assert.Equal("Telbeno.Lmo.Gadgets.ResearchGadget", config.GetTypeName("Research"));
             Assert.Equal(string.Empty, config.GetTypeName("Unknown"));
             Assert.False(config.IsContractCompanionInstalled);

@@ -54,7 +54,8 @@ namespace Telbeno.Lmo.Common.Tests
                 "<ValueItem Key='Research' Value='Telbeno.Lmo.Gadgets.ResearchGadget' /></MultipleNameValuePairItem>" +
                 "</DataStore>");
             File.WriteAllText(Path.Combine(UserFolder, "ConfigOverride.xml"),
-                "<ConfigOverride><DataStore>" + Item("Shared", "from override") + "</DataStore></ConfigOverride>");
+                "<ConfigOverride><DataStore>" + Item("Shared", "from override") +
+                Item("BaseUrl", "https://hub.example.com/") + "</DataStore></ConfigOverride>");
             File.WriteAllText(Path.Combine(UserFolder, "Config.xml"),
                 "<Config><DataStore>" + Item("Shared", "from vcm") +
                 "<SingleValueItem Name='VcmOnly' Value='from vcm' guid='0f8fad5b-d9cb-469f-a165-70867728950e' />" +
