@@ -102,7 +102,7 @@ namespace Telbeno.Lmo.Common
                                     ObjURI = ObjURI.Substring(0, strPosition - 1);
                                 }
                             }
-                            else if (!string.IsNullOrEmpty(OID) && !string.IsNullOrEmpty(CCID) && !string.IsNullOrEmpty(DocTitle) && !string.IsNullOrEmpty(ObjURI) && !string.IsNullOrEmpty(documentId) && documentId.Equals(OID))
+                            if (!string.IsNullOrEmpty(OID) && !string.IsNullOrEmpty(CCID) && !string.IsNullOrEmpty(DocTitle) && !string.IsNullOrEmpty(ObjURI) && !string.IsNullOrEmpty(documentId) && documentId.Equals(OID))
                             {
                                 TableRowString = OID + "|" + CCID + "|" + DocTitle + "|" + ObjURI;
                                 //Break after having document atom values
@@ -1718,7 +1718,7 @@ number -= pair.Key;
                 /*List of id in Feeds from REST*/
                 List<string> ListOfId = new List<string>(XMLDocList.Descendants(XName.Get("id", NameSpace)).Select(idListValue => idListValue.Value));
                 /*List of summary in Feeds from REST*/
-                List<string> ListOfIdSummary = new List<string>(XMLDocList.Descendants(XName.Get("summary", NameSpace)).Elements().Elements().Where(x => x.ToString().Contains("citelistoverview")).Select(y => y.Value));
+                List<string> ListOfIdSummary = new List<string>(XMLDocList.Select(entry => entry.Descendants(XName.Get("summary", NameSpace)).Elements().Elements().Where(x => x.ToString().Contains("citelistoverview")).Select(y => y.Value).FirstOrDefault() ?? string.Empty));
 
                 if (citationDetails != null && citationDetails.Count > 0)
                 {

@@ -105,6 +105,7 @@ namespace Telbeno.Lmo.Common
                     telbenoInstaller = Registry.LocalMachine.OpenSubKey(regKeyInAppMgmt);    
                 }
 
+                using (telbenoInstaller)
                 if (telbenoInstaller != null)
                 {
                     // InstallLocation is a default setting when PDF Converter is installed using lms file

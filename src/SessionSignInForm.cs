@@ -89,6 +89,10 @@ namespace Telbeno.Lmo.Common
                 {
                     m_Components.Dispose();
                 }
+                if (disposing && (m_wbToTestSessionCookies != null))
+                {
+                    m_wbToTestSessionCookies.Dispose();
+                }
                 base.Dispose(disposing);
             }
             catch (Exception lException)

@@ -4,9 +4,8 @@ using System.Collections.Generic;
 namespace Telbeno.Lmo.Common
 {
     /// <summary>
-    /// Maps citator signal codes to titles and icons. The table is filled lazily on first lookup
-    /// and is not locked, so concurrent first calls can both run InitSignalList, and Dictionary.Add
-    /// throws on the second.
+    /// Maps citator signal codes to titles and icons. The table is filled lazily on first lookup,
+    /// under a lock so that concurrent first calls run InitSignalList once.
     /// </summary>
     public static class SignalList
     {
@@ -105,10 +104,13 @@ namespace Telbeno.Lmo.Common
         /// </summary>
         public static string GetTitle(int index)
         {
-            if (!_listInitialized)
+            lock (list)
             {
-                InitSignalList();
-                _listInitialized = true;
+                if (!_listInitialized)
+                {
+                    InitSignalList();
+                    _listInitialized = true;
+                }
             }
             
             if (list.ContainsKey(index))
@@ -125,10 +127,13 @@ namespace Telbeno.Lmo.Common
         /// </summary>
         public static string GetImageLocation(int index)
         {
-            if (!_listInitialized)
+            lock (list)
             {
-                InitSignalList();
-                _listInitialized = true;
+                if (!_listInitialized)
+                {
+                    InitSignalList();
+                    _listInitialized = true;
+                }
             }
            
                 if (list.ContainsKey(index))

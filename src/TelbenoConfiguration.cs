@@ -42,6 +42,7 @@ namespace Telbeno.Lmo.Common
         /// TelbenoConfigurationInstance
         /// </summary>
         private static TelbenoConfiguration _configInstance = null;
+        private static readonly object _configInstanceLock = new object();
         /// <summary>
         /// Tri-state cache for the companion check: 0 means not yet checked, 1 means installed, -1
         /// means not installed.
@@ -223,14 +224,16 @@ namespace Telbeno.Lmo.Common
         {
             get
             {
-                // Lazy creation without a lock; two threads arriving at once could each build an
-                // instance.
-                if (_configInstance == null)
+                // Lazy creation under a lock, so two threads arriving at once share one instance.
+                lock (_configInstanceLock)
                 {
-                    _configInstance = new TelbenoConfiguration();
-                }
+                    if (_configInstance == null)
+                    {
+                        _configInstance = new TelbenoConfiguration();
+                    }
 
-                return _configInstance;
+                    return _configInstance;
+                }
             }
         }
 

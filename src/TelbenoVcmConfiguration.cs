@@ -237,6 +237,7 @@ namespace Telbeno.Lmo.Common
         /// Singleton instance of the <see cref="TelbenoVcmConfiguration" /> managed class which could control all the Word applications.
         /// </summary>
         private static TelbenoVcmConfiguration _current;
+        private static readonly object _currentLock = new object();
 
         /// <summary>
         /// Gets the current TelbenoVcmConfiguration
@@ -245,9 +246,12 @@ namespace Telbeno.Lmo.Common
         {
             get
             {
-                // Lazy creation without a lock, in the same way as the other configuration
+                // Lazy creation under a lock, in the same way as the other configuration
                 // singleton.
-                return _current ?? (_current = new TelbenoVcmConfiguration());
+                lock (_currentLock)
+                {
+                    return _current ?? (_current = new TelbenoVcmConfiguration());
+                }
             }
         }
 

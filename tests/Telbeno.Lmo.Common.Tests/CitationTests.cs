@@ -11,9 +11,10 @@ namespace Telbeno.Lmo.Common.Tests
     {
         private const string Feed =
             "<feed xmlns='http://www.w3.org/2005/Atom'>" +
+            "<entry><id>urn:doc:0</id><title>Other</title><summary><div><p>No overview</p></div></summary></entry>" +
             "<entry><id>urn:doc:1</id><contentcomponentid>cc-1</contentcomponentid><title>Smith v. Jones</title>" +
-            "<linktemplate rel='alternate' href='https://research.example.com/document/urn:contentItem:1' />" +
-            "<summary><div><p class='citelistoverview'>Held that &amp; more</p></div></summary></entry>" +
+            "<summary><div><p class='citelistoverview'>Held that &amp; more</p></div></summary>" +
+            "<linktemplate rel='alternate' href='https://research.example.com/document/urn:contentItem:1' /></entry>" +
             "</feed>";
 
         [Fact]
@@ -41,10 +42,8 @@ namespace Telbeno.Lmo.Common.Tests
         [Fact]
         public void DocumentDataIsReadFromTheAtomFeed()
         {
-            string feed = Feed.Replace("</entry>", "<updated>2026-01-01</updated></entry>");
-
-            Assert.Equal("urn:doc:1|cc-1|Smith v. Jones|https://research.example.com/document", CommonFunctions.GetDocumentData(feed, "urn:doc:1"));
-            Assert.Equal(string.Empty, CommonFunctions.GetDocumentData(feed, "urn:doc:2"));
+            Assert.Equal("urn:doc:1|cc-1|Smith v. Jones|https://research.example.com/document", CommonFunctions.GetDocumentData(Feed, "urn:doc:1"));
+            Assert.Equal(string.Empty, CommonFunctions.GetDocumentData(Feed, "urn:doc:2"));
         }
 
         [Fact]
