@@ -204,7 +204,7 @@ namespace Telbeno.Lmo.Common
         /// <summary>
         /// Serializes the Inputstream
         /// </summary>
-        /// <param name="inputStream">The Input Type</param>
+        /// <param name="inputType">The Input Type</param>
         /// <param name="inputData">The Input data to be serialized</param>
         /// <returns>Serialized string</returns>
         public static string XmlSerialize(Type inputType, object inputData)
@@ -252,7 +252,7 @@ namespace Telbeno.Lmo.Common
         /// <summary>
         /// Serializes the Inputstream with DataContractSerializer usage
         /// </summary>
-        /// <param name="inputStream">The Input Type</param>
+        /// <param name="inputType">The Input Type</param>
         /// <param name="inputData">The Input data to be serialized</param>
         /// <returns>Serialized string</returns>
         [SuppressMessage("Microsoft.Performance", "CA1804:RemoveUnusedLocals", MessageId = "ex")]
@@ -352,11 +352,11 @@ namespace Telbeno.Lmo.Common
         /// <returns>resposne</returns>
         public static WebHeaderCollection RequestHeader(string headerText, string headerValue)
         {
-            WebHeaderCollection responseHeader = new WebHeaderCollection();
+            WebHeaderCollection requestHeader = new WebHeaderCollection();
             try
             {
-                responseHeader.Add(headerText, headerValue);
-                return responseHeader;
+                requestHeader.Add(headerText, headerValue);
+                return requestHeader;
             }
             catch (Exception ex)
             {
@@ -497,11 +497,11 @@ namespace Telbeno.Lmo.Common
         /// </summary>
         /// <param name="dossierID"></param>
         /// <param name="reportID"></param>
-        /// <param name="someBytes"></param>
+        /// <param name="postData"></param>
         /// <param name="additionalHeaders"></param>
         /// <returns></returns>
 
-        public static bool CompanyReportReq(string dossierID, string reportID, out byte[] someBytes, out string additionalHeaders)
+        public static bool CompanyReportReq(string dossierID, string reportID, out byte[] postData, out string additionalHeaders)
         {
 
             try
@@ -515,7 +515,7 @@ namespace Telbeno.Lmo.Common
 
               
                 string body = reportID + ',' + dossierID;
-                someBytes = Encoding.UTF8.GetBytes(body);
+                postData = Encoding.UTF8.GetBytes(body);
                 additionalHeaders = "Content-Type: application/x-www-form-urlencoded" + Environment.NewLine + "AUTHKEY: " + authKey + Environment.NewLine;
                 
                 return true;
@@ -1441,21 +1441,21 @@ number -= pair.Key;
                     {
                         if (clientDoc.Root.Element("IsClientValidationFlag") == null)
                         {
-                            XElement addclientValidationFlag;
-                            addclientValidationFlag = new XElement("IsClientValidationFlag", new XAttribute("Value", "False"));
+                            XElement addClientValidationFlag;
+                            addClientValidationFlag = new XElement("IsClientValidationFlag", new XAttribute("Value", "False"));
 
 
-                            root.Add(addclientValidationFlag);
+                            root.Add(addClientValidationFlag);
                             CommonFunctions.SetFileAsWriteAble(fileName);
                             clientDoc.Save(fileName);
                         }
                         if (clientDoc.Root.Element("ClientIdUrl") == null)
                         {
-                            XElement addurlValidationFlag;
-                            addurlValidationFlag = new XElement("ClientIdUrl", new XAttribute("Value", ""));
+                            XElement addClientIdUrl;
+                            addClientIdUrl = new XElement("ClientIdUrl", new XAttribute("Value", ""));
 
 
-                            root.Add(addurlValidationFlag);
+                            root.Add(addClientIdUrl);
                             CommonFunctions.SetFileAsWriteAble(fileName);
                             clientDoc.Save(fileName);
                         }

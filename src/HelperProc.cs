@@ -6,8 +6,8 @@ namespace Telbeno.Lmo.Common
     /// The hook procedure callback.
     /// </summary>
     /// <param name="code">The hook code.</param>
-    /// <param name="rightValue">The first message parameter.</param>
-    /// <param name="leftValue">The second message parameter.</param>
+    /// <param name="wParam">The first message parameter.</param>
+    /// <param name="lParam">The second message parameter.</param>
     /// <returns>The result of the hook procedure.</returns>
-    public delegate IntPtr HelperProc(int code, IntPtr rightValue, IntPtr leftValue);
+    public delegate IntPtr HelperProc(int code, IntPtr wParam, IntPtr lParam);
 }

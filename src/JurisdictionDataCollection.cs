@@ -66,9 +66,9 @@ namespace Telbeno.Lmo.Common
             jurisdictions.Federal = ToJurisdiction(jurisdictionElements.Elements("jurisdiction").Where(x => x.Attribute("HeaderName") != null && x.Attribute("HeaderName").Value == "Federal").Single());
             // Same query as the line above, run again to get the raw element so its children can
             // be walked.
-            XElement feder = jurisdictionElements.Elements("jurisdiction").Where(x => x.Attribute("HeaderName") != null && x.Attribute("HeaderName").Value == "Federal").Single();
+            XElement federal = jurisdictionElements.Elements("jurisdiction").Where(x => x.Attribute("HeaderName") != null && x.Attribute("HeaderName").Value == "Federal").Single();
             ObservableCollection<Jurisdiction> jurisdictionColAll = new ObservableCollection<Jurisdiction>();
-            foreach (XElement e in feder.Elements("jurisdiction"))
+            foreach (XElement e in federal.Elements("jurisdiction"))
             {
                 Jurisdiction juris = ToJurisdiction(e);
                 // Only nested jurisdiction elements become children, and only one level deeper is

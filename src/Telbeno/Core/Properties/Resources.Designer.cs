@@ -80,7 +80,7 @@ namespace Telbeno.Core.Properties
             }
         }
 
-        internal static string ZalsaRenCation
+        internal static string ZalsaRenCaption
         {
             get
             {
