@@ -223,7 +223,6 @@ namespace Telbeno.Lmo.Common
                 using (XmlTextWriter textWriter = new XmlTextWriter(serializeStmTemp, System.Text.Encoding.UTF8))
                 {
                     serializer.Serialize(textWriter, inputData);
-                    serializeStmTemp = (System.IO.MemoryStream)textWriter.BaseStream;
 
                     serializedData = System.Text.Encoding.UTF8.GetString(serializeStmTemp.ToArray());
                     //to remove question mark characted in place of UTF-8
@@ -288,7 +287,6 @@ namespace Telbeno.Lmo.Common
         public static object DeserializeObject(string xml, Type inputType)
         {
             object returnObject;
-            Stopwatch sw = new Stopwatch();
             //Serialize to Object
             try
             {
@@ -300,17 +298,12 @@ namespace Telbeno.Lmo.Common
                 using (XmlTextReader xmlReader = new XmlTextReader(textReader))
                 {
                     xmlReader.XmlResolver = null;
-                    sw.Start();
                     returnObject = serializer.Deserialize(xmlReader);
                 }
             }
             catch (Exception ex)
             {
                 throw ex;
-            }
-            finally
-            {
-                sw.Stop();
             }
             return returnObject;
 
@@ -922,7 +915,6 @@ number -= pair.Key;
                 url = telbenoUrl.AbsoluteUri;
             }
 
-            string lmoAuthType = string.Empty;
             string federationidp = string.Empty;
             string authSettingsUrl = string.Empty;
             string identityprofileid = string.Empty;
@@ -1000,7 +992,6 @@ number -= pair.Key;
             get
             {
                 string signInPageTitle = string.Empty;
-                string appendTokens = string.Empty;
                 if (samlAuthDocument == null)
                 {
                     if (System.IO.File.Exists(TelbenoConfiguration.TelbenoConfigurationInstance.TelbenoUserFolderPath + "SamlAuthentication.xml"))
@@ -1048,7 +1039,6 @@ number -= pair.Key;
                 string serviceUrl = TelbenoConfiguration.TelbenoConfigurationInstance.GetSingleValue("LMOLAServiceUrl");
                 string serviceNetworkUrl = TelbenoConfiguration.TelbenoConfigurationInstance.GetSingleValue("SignInSettings");
                 string lexisadvanceurl = serviceUrl + serviceNetworkUrl; // lexisurl /c/lme/lexisadvance.do means /c/lme/ so need not append again.
-                string signInPageTitle = string.Empty;
                 string federationidp = string.Empty;
                 string authSettingsUrl = string.Empty;
                 string identityprofileid = string.Empty;
@@ -1101,9 +1091,7 @@ number -= pair.Key;
                 }
 
 
-                Uri uri;
-                uri = new Uri(lexisadvanceurl);
-                return uri;
+                return new Uri(lexisadvanceurl);
             }
         }
 
@@ -1441,8 +1429,7 @@ number -= pair.Key;
                     {
                         if (clientDoc.Root.Element("IsClientValidationFlag") == null)
                         {
-                            XElement addClientValidationFlag;
-                            addClientValidationFlag = new XElement("IsClientValidationFlag", new XAttribute("Value", "False"));
+                            XElement addClientValidationFlag = new XElement("IsClientValidationFlag", new XAttribute("Value", "False"));
 
 
                             root.Add(addClientValidationFlag);
@@ -1451,8 +1438,7 @@ number -= pair.Key;
                         }
                         if (clientDoc.Root.Element("ClientIdUrl") == null)
                         {
-                            XElement addClientIdUrl;
-                            addClientIdUrl = new XElement("ClientIdUrl", new XAttribute("Value", ""));
+                            XElement addClientIdUrl = new XElement("ClientIdUrl", new XAttribute("Value", ""));
 
 
                             root.Add(addClientIdUrl);
@@ -1743,7 +1729,7 @@ number -= pair.Key;
                                     ListOfIdTitle[Index] = txtInfo.ToUpper(ListOfIdTitle[Index]);
                                 }
                             }
-                            details = new Details() { Title = !string.IsNullOrEmpty(ListOfIdTitle[Index].ToString()) ? ListOfIdTitle[Index].ToString() : citation.DisplayName, DocumentId = citation.DocumentId.ToString(), SignalId = citation.SignalId, Summary = ListOfIdSummary[Index].ToString(), Link = citation.CitationUrl.AbsoluteUri, ShepardLink = citation.ShepardUrl.AbsoluteUri, IdentityNumber = citation.IdentityNumber, MultiSignalList = citation.MultiSignalList };
+                            details = new Details() { Title = !string.IsNullOrEmpty(ListOfIdTitle[Index]) ? ListOfIdTitle[Index] : citation.DisplayName, DocumentId = citation.DocumentId.ToString(), SignalId = citation.SignalId, Summary = ListOfIdSummary[Index], Link = citation.CitationUrl.AbsoluteUri, ShepardLink = citation.ShepardUrl.AbsoluteUri, IdentityNumber = citation.IdentityNumber, MultiSignalList = citation.MultiSignalList };
                             detailsCollection.Add(details);
                         }
                         else
@@ -1841,7 +1827,7 @@ number -= pair.Key;
                     //for Selected Cite Index enterings into special condition and new check box added
                     HeaderText = @"<tr style=""font-family: Verdana,Arial,Helvetica,sans-serif; font-size:12px;""><td style='width: 1%'><input type=""CheckBox"" id={10} class = NonPrintable></td><td style=""width: 60px; text-align:'right'"">{0}</td><td style=""width: 30px"">{1}.</td><td><div><a name={5} id=CitationContextNumber:{6}:{7}:{8}:{9} href={2}>{3}</a></div></td></tr><tr style=""font-family: Verdana,Arial,Helvetica,sans-serif; font-size:12px;""><td></td><td></td><td></td><td>{4}</td></tr><tr style=""height: 10px""><td></td><td></td><td></td></tr>";
                 }
-                string checkBoxValue = string.Format("checkBox" + i.ToString());
+                string checkBoxValue = "checkBox" + i;
                 string RowStringWrongselectionOfRow = @"<tr style=""font-family: Verdana,Arial,Helvetica,sans-serif; font-size:12px;""><td style=""width: 20px"">{0}</td><td style=""width: 30px"">{1}.</td><td><div><a name={5} id=CitationContextNumber:{6}:{7}:{8}:{9} href={2}>{3}</a></div></td></tr><tr style=""font-family: Verdana,Arial,Helvetica,sans-serif; font-size:12px;""><td></td><td></td><td>{4}</td></tr><tr style=""height: 10px""><td></td><td></td><td></td></tr>";
                 if (!string.IsNullOrEmpty(item.Title))
                 {

@@ -39,7 +39,7 @@ namespace Telbeno.Lmo.Common
                 string warningDescription;
 
                 // Computes the date one month ahead
-                DateTime currentMonth = DateTime.Now; currentMonth = currentMonth.AddMonths(1); currentMonth = currentMonth.Date;
+                DateTime currentMonth = DateTime.Now.AddMonths(1).Date;
                 // The date one month ahead is formatted with the current culture, so separators
                 // can differ from one machine to another.
                 string day = currentMonth.ToString("MM/dd/yy", CultureInfo.CurrentCulture);

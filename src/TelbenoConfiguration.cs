@@ -261,8 +261,7 @@ namespace Telbeno.Lmo.Common
             }
 
             // Append Separator
-            string directorySeparator;
-            directorySeparator = Path.DirectorySeparatorChar.ToString();
+            string directorySeparator = Path.DirectorySeparatorChar.ToString();
             // Later paths are built by plain concatenation, so the folder path must end with a
             // separator.
             if (!TelbenoFolderPath.EndsWith(directorySeparator))
